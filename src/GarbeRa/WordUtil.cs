@@ -1,0 +1,102 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.Office.Interop.Word;
+
+namespace GarbeRa
+{
+    public static class WordUtil
+    {
+        /// <summary>
+        /// Failures are shown in a message box and are not rethrown.
+        /// </summary>
+        public static void ReplaceTaggedWithItalic(Microsoft.Office.Interop.Word.Application app)
+        {
+            app.System.Cursor = WdCursorType.wdCursorWait;
+            app.ScreenUpdating = false;
+
+            try
+            {
+                // Italicize braced runs first, while the braces still mark their extent: "a {bc}
+                // d" italicizes "{bc}".
+                FindAndReplaceItalic(app, @"\{*\}");
+                // Then drop every brace, paired or not, giving "a bc d" with "bc" in italics.
+                FindAndReplaceText(app, @"[\{\}]", "");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(string.Format(
+                    "Please contact the system administrator if the problem persists." + Environment.NewLine + Environment.NewLine
+                    + "Error details:" + Environment.NewLine
+                    + "{0}: {1}", ex.GetType().Name, ex.Message),
+                    @"'Tagged to italic' failed to complete!",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Hand);
+            }
+            finally
+            {
+                // Runs even after a failure, so Word is not left frozen with a wait cursor.
+                app.ScreenUpdating = true;
+                app.System.Cursor = WdCursorType.wdCursorNormal;
+            }
+        }
+
+        private static void FindAndReplaceText(Microsoft.Office.Interop.Word.Application doc, Object findText, Object replaceWithText)
+        {
+            // http://msdn.microsoft.com/en-us/library/microsoft.office.interop.word.find.execute.aspx
+
+            Object matchCase = false;
+            Object matchWholeWord = false;
+            Object matchSoundsLike = true;
+            Object matchAllWordForms = false;
+            Object forward = false;
+            Object wrap = true;
+            // Off, so the italic replacement format set by FindAndReplaceItalic is ignored.
+            Object format = false;
+            Object matchKashida = false;
+            Object matchDiacritics = false;
+            Object matchAlefHamza = false;
+            Object matchControl = false;
+            Object replaceAll = 2;
+            Object replaceOne = 1;
+
+            // Arguments bind by position: matchSoundsLike fills MatchWildcards, wrap fills
+            // Forward, replaceOne fills Wrap, and replaceAll fills Replace.
+            doc.Selection.Find.Execute(ref findText, ref matchCase, ref matchWholeWord,
+                ref matchSoundsLike, ref matchAllWordForms, ref forward, ref wrap, ref replaceOne,
+                ref format, ref replaceWithText, ref replaceAll, ref matchKashida,
+                ref matchDiacritics, ref matchAlefHamza, ref matchControl);
+        }
+
+        private static void FindAndReplaceItalic(Microsoft.Office.Interop.Word.Application doc, Object findText)
+        {
+            // http://msdn.microsoft.com/en-us/library/microsoft.office.interop.word.find.execute.aspx
+
+            Object matchCase = false;
+            Object matchWholeWord = false;
+            Object matchSoundsLike = true;
+            Object matchAllWordForms = false;
+            Object forward = false;
+            Object wrap = true;
+            Object format = true;
+            Object matchKashida = false;
+            Object matchDiacritics = false;
+            Object matchAlefHamza = false;
+            Object matchControl = false;
+            Object replaceAll = 2;
+            Object replaceOne = 1;
+            // With Format on, empty replacement text keeps the found text and applies only the
+            // format.
+            Object replaceWithText = "";
+
+            // Replacement formatting persists between searches, so clear it to make italic the
+            // only format applied.
+            doc.Selection.Find.Replacement.ClearFormatting();
+            doc.Selection.Find.Replacement.Font.Italic = 1;
+
+            doc.Selection.Find.Execute(ref findText, ref matchCase, ref matchWholeWord,
+                ref matchSoundsLike, ref matchAllWordForms, ref forward, ref wrap, ref replaceOne,
+                ref format, ref replaceWithText, ref replaceAll, ref matchKashida,
+                ref matchDiacritics, ref matchAlefHamza, ref matchControl);
+        }
+    }
+}

@@ -79,5 +79,9 @@ namespace ValbeTix
             this.ResumeLayout(false);
         }
         #endregion
+
+        internal Microsoft.Office.Tools.Ribbon.RibbonTab tabPelroVia;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup grpFormatting;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnTag2Italic;
     }
 }

@@ -100,4 +100,22 @@ namespace Microsoft.Office.Tools
         //     Ends the initialization of the collection.
         void EndInit();
     }
+    // Summary:
+    //     Represents a custom task pane in a Microsoft Office application.
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("881b42fd-484d-4494-8500-779de4e4aac1")]
+    [System.Runtime.InteropServices.TypeIdentifier()]
+    public interface CustomTaskPane : System.IDisposable
+    {
+    }
+    // Summary:
+    //     Provides the host item of a custom task pane or smart tag collection. This interface
+    //     is not intended to be used directly from your code.
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.Guid("4ADB68B5-272D-4439-891D-4331FC891C5E")]
+    [System.Runtime.InteropServices.TypeIdentifier()]
+    public interface IHostItemProvider
+    {
+    }
 }

@@ -115,6 +115,95 @@ namespace Microsoft.Office.Interop.Word
       get; }
     }
     // Summary:
+    //     Represents the Microsoft Word application. Declares only the members this add-in calls.
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("00020970-0000-0000-C000-000000000046")]
+    [global::System.Runtime.InteropServices.TypeIdentifier()]
+    public interface Application
+    {
+        // Summary:
+        //     Returns the Selection object that represents a selected range or the insertion
+        //     point.
+        [global::System.Runtime.InteropServices.DispId(5)]
+        Selection Selection { [global::System.Runtime.InteropServices.DispId(5)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get; }
+        //
+        // Summary:
+        //     Returns a System object, which can be used to return system-related information
+        //     and perform system-related tasks.
+        [global::System.Runtime.InteropServices.DispId(9)]
+        WordSystem System { [global::System.Runtime.InteropServices.DispId(9)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get; }
+        //
+        // Summary:
+        //     True if screen updating is turned on.
+        [global::System.Runtime.InteropServices.DispId(26)]
+        bool ScreenUpdating { [global::System.Runtime.InteropServices.DispId(26)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get; [global::System.Runtime.InteropServices.DispId(26)] [param: global::System.Runtime.InteropServices.In]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        set; }
+    }
+
+    // Summary:
+    //     Word's System object. A type named System here would hide the System namespace from
+    //     this file, so it keeps Word's identity under another name.
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("00020935-0000-0000-C000-000000000046")]
+    [global::System.Runtime.InteropServices.TypeIdentifier("00020905-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Word.System")]
+    public interface WordSystem
+    {
+        // Summary:
+        //     Returns or sets the state of the mouse pointer.
+        [global::System.Runtime.InteropServices.DispId(16)]
+        WdCursorType Cursor { [global::System.Runtime.InteropServices.DispId(16)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get; [global::System.Runtime.InteropServices.DispId(16)] [param: global::System.Runtime.InteropServices.In]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        set; }
+    }
+
+    // Summary:
+    //     Represents the replace criteria for a find-and-replace operation.
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("000209B1-0000-0000-C000-000000000046")]
+    [global::System.Runtime.InteropServices.TypeIdentifier()]
+    public interface Replacement
+    {
+        // Summary:
+        //     Returns a Font object that represents the character formatting of the replacement.
+        [global::System.Runtime.InteropServices.DispId(10)]
+        Font Font { [global::System.Runtime.InteropServices.DispId(10)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get; }
+        //
+        // Summary:
+        //     Removes text and paragraph formatting from the replacement criteria.
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(20)]
+        void ClearFormatting();
+    }
+
+    // Summary:
+    //     Contains font attributes.
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("00020952-0000-0000-C000-000000000046")]
+    [global::System.Runtime.InteropServices.TypeIdentifier()]
+    public interface Font
+    {
+        // Summary:
+        //     Returns or sets whether the font is formatted as italic: 1 for italic, 0 for not.
+        [global::System.Runtime.InteropServices.DispId(131)]
+        int Italic { [global::System.Runtime.InteropServices.DispId(131)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get; [global::System.Runtime.InteropServices.DispId(131)] [param: global::System.Runtime.InteropServices.In]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        set; }
+    }
+
+    // Summary:
     //     Specifies an I-beam cursor type or an hour-glass cursor type.
     [System.Runtime.InteropServices.Guid("149777A8-D40C-3468-B27C-D7AEA2CAA817")]
     [System.Runtime.InteropServices.TypeIdentifier("00020905-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Word.WdCursorType")]

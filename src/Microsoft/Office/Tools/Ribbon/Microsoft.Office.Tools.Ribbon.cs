@@ -190,4 +190,49 @@ namespace Microsoft.Office.Tools.Ribbon
     //     The event data.
     [System.Runtime.InteropServices.TypeIdentifier("E7BFE8E2-64C8-468F-8C69-6DF607A67FE5", "Microsoft.Office.Tools.Ribbon.RibbonUIEventHandler")]
     public delegate void RibbonUIEventHandler(object sender, RibbonUIEventArgs e);
+    // Summary:
+    //     Represents a control on a ribbon.
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("19509b89-9091-4063-a495-f688299c8c3a")]
+    [System.Runtime.InteropServices.TypeIdentifier()]
+    public interface RibbonControl : Microsoft.Office.Tools.Ribbon.RibbonComponent, System.ComponentModel.IComponent, System.IDisposable
+    {
+    }
+    // Summary:
+    //     Provides data for events that are raised by controls on a ribbon.
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("863e85bd-774a-4d0d-ac34-12074e1b3834")]
+    [System.Runtime.InteropServices.TypeIdentifier()]
+    public interface RibbonControlEventArgs
+    {
+    }
+    // Summary:
+    //     Creates ribbon controls at run time. This interface is not intended to be used
+    //     directly from your code.
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.Guid("1012BDD2-303F-4464-A64B-3026BD91C31E")]
+    [System.Runtime.InteropServices.TypeIdentifier()]
+    public interface RibbonFactory
+    {
+        // Summary:
+        //     Creates a Microsoft.Office.Tools.Ribbon.RibbonButton.
+        RibbonButton CreateRibbonButton();
+        //
+        // Summary:
+        //     Creates a Microsoft.Office.Tools.Ribbon.RibbonGroup.
+        RibbonGroup CreateRibbonGroup();
+        //
+        // Summary:
+        //     Creates a Microsoft.Office.Tools.Ribbon.RibbonTab.
+        RibbonTab CreateRibbonTab();
+    }
+    // Summary:
+    //     Provides data for events that are raised in the ribbon.
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("952bb3f5-4066-406f-b872-c258caeb6e7a")]
+    [System.Runtime.InteropServices.TypeIdentifier()]
+    public interface RibbonUIEventArgs
+    {
+    }
 }

@@ -87,7 +87,7 @@ namespace Stubs
             => new SmartTagCollectionImpl();
     }
 
-    // No task pane or smart tag is added by this add-in; disposing a collection disposes what it holds.
+    // The add-in adds no task pane or smart tag, so its collections stay empty and hold nothing to dispose.
     internal sealed class CustomTaskPaneCollectionImpl : List<CustomTaskPane>, CustomTaskPaneCollection
     {
         public void BeginInit()
@@ -100,12 +100,10 @@ namespace Stubs
 
         public void Dispose()
         {
-            ForEach(pane => pane.Dispose());
-            Clear();
         }
     }
 
-    internal sealed class SmartTagCollectionImpl : List<IDisposable>, SmartTagCollection
+    internal sealed class SmartTagCollectionImpl : List<object>, SmartTagCollection
     {
         public void BeginInit()
         {
@@ -117,8 +115,6 @@ namespace Stubs
 
         public void Dispose()
         {
-            ForEach(tag => tag.Dispose());
-            Clear();
         }
     }
 }

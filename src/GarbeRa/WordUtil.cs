@@ -40,7 +40,7 @@ namespace GarbeRa
             }
         }
 
-        private static void FindAndReplaceText(Microsoft.Office.Interop.Word.Application doc, Object findText, Object replaceWithText)
+        private static void FindAndReplaceText(Microsoft.Office.Interop.Word.Application app, Object findText, Object replaceWithText)
         {
             // http://msdn.microsoft.com/en-us/library/microsoft.office.interop.word.find.execute.aspx
 
@@ -61,13 +61,13 @@ namespace GarbeRa
 
             // Arguments bind by position: matchSoundsLike fills MatchWildcards, wrap fills
             // Forward, replaceOne fills Wrap, and replaceAll fills Replace.
-            doc.Selection.Find.Execute(ref findText, ref matchCase, ref matchWholeWord,
+            app.Selection.Find.Execute(ref findText, ref matchCase, ref matchWholeWord,
                 ref matchSoundsLike, ref matchAllWordForms, ref forward, ref wrap, ref replaceOne,
                 ref format, ref replaceWithText, ref replaceAll, ref matchKashida,
                 ref matchDiacritics, ref matchAlefHamza, ref matchControl);
         }
 
-        private static void FindAndReplaceItalic(Microsoft.Office.Interop.Word.Application doc, Object findText)
+        private static void FindAndReplaceItalic(Microsoft.Office.Interop.Word.Application app, Object findText)
         {
             // http://msdn.microsoft.com/en-us/library/microsoft.office.interop.word.find.execute.aspx
 
@@ -90,10 +90,10 @@ namespace GarbeRa
 
             // Replacement formatting persists between searches, so clear it to make italic the
             // only format applied.
-            doc.Selection.Find.Replacement.ClearFormatting();
-            doc.Selection.Find.Replacement.Font.Italic = 1;
+            app.Selection.Find.Replacement.ClearFormatting();
+            app.Selection.Find.Replacement.Font.Italic = 1;
 
-            doc.Selection.Find.Execute(ref findText, ref matchCase, ref matchWholeWord,
+            app.Selection.Find.Execute(ref findText, ref matchCase, ref matchWholeWord,
                 ref matchSoundsLike, ref matchAllWordForms, ref forward, ref wrap, ref replaceOne,
                 ref format, ref replaceWithText, ref replaceAll, ref matchKashida,
                 ref matchDiacritics, ref matchAlefHamza, ref matchControl);

@@ -46,10 +46,10 @@ namespace GarbeRa
 
             Object matchCase = false;
             Object matchWholeWord = false;
-            Object matchSoundsLike = true;
+            Object matchWildcards = true;
+            Object matchSoundsLike = false;
             Object matchAllWordForms = false;
-            Object forward = false;
-            Object wrap = true;
+            Object forward = true;
             // Off, so the italic replacement format set by FindAndReplaceItalic is ignored.
             Object format = false;
             Object matchKashida = false;
@@ -57,12 +57,10 @@ namespace GarbeRa
             Object matchAlefHamza = false;
             Object matchControl = false;
             Object replaceAll = 2;
-            Object replaceOne = 1;
+            Object wrap = 1;
 
-            // Arguments bind by position: matchSoundsLike fills MatchWildcards, wrap fills
-            // Forward, replaceOne fills Wrap, and replaceAll fills Replace.
             app.Selection.Find.Execute(ref findText, ref matchCase, ref matchWholeWord,
-                ref matchSoundsLike, ref matchAllWordForms, ref forward, ref wrap, ref replaceOne,
+                ref matchWildcards, ref matchSoundsLike, ref matchAllWordForms, ref forward, ref wrap,
                 ref format, ref replaceWithText, ref replaceAll, ref matchKashida,
                 ref matchDiacritics, ref matchAlefHamza, ref matchControl);
         }
@@ -73,17 +71,17 @@ namespace GarbeRa
 
             Object matchCase = false;
             Object matchWholeWord = false;
-            Object matchSoundsLike = true;
+            Object matchWildcards = true;
+            Object matchSoundsLike = false;
             Object matchAllWordForms = false;
-            Object forward = false;
-            Object wrap = true;
+            Object forward = true;
             Object format = true;
             Object matchKashida = false;
             Object matchDiacritics = false;
             Object matchAlefHamza = false;
             Object matchControl = false;
             Object replaceAll = 2;
-            Object replaceOne = 1;
+            Object wrap = 1;
             // With Format on, empty replacement text keeps the found text and applies only the
             // format.
             Object replaceWithText = "";
@@ -94,7 +92,7 @@ namespace GarbeRa
             app.Selection.Find.Replacement.Font.Italic = 1;
 
             app.Selection.Find.Execute(ref findText, ref matchCase, ref matchWholeWord,
-                ref matchSoundsLike, ref matchAllWordForms, ref forward, ref wrap, ref replaceOne,
+                ref matchWildcards, ref matchSoundsLike, ref matchAllWordForms, ref forward, ref wrap,
                 ref format, ref replaceWithText, ref replaceAll, ref matchKashida,
                 ref matchDiacritics, ref matchAlefHamza, ref matchControl);
         }
